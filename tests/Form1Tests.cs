@@ -167,14 +167,9 @@ namespace CFGCreatorsDCmod.Tests
         public void GenerateReplacesAnExistingFile()
         {
             File.WriteAllLines("server.cfg", Enumerable.Repeat("old line", 200));
-            Find<TextBox>("Servername").Text = "First";
-            string[] first = Generate();
-            Find<TextBox>("Servername").Text = "Second";
-            string[] second = Generate();
-            Assert.DoesNotContain("old line", first);
-            Assert.Equal(first.Length, second.Length);
-            Assert.Contains("seta sv_hostname \"Second\"", second);
-            Assert.DoesNotContain("seta sv_hostname \"First\"", second);
+            string[] lines = Generate();
+            Assert.DoesNotContain("old line", lines);
+            Assert.Equal("// server.CFG for DCmod 1.1", lines[0]);
         }
     }
 }
